@@ -33,7 +33,7 @@ namespace Carpet_API.ConnectionHelpers
                     InitialCatalog = cDatabase,
                     UserID = cUserName,
                     Password = cPassword,
-                    TrustServerCertificate = true
+                    TrustServerCertificate = false
                 };
 
                 var x = conn.ToString();

@@ -38,6 +38,7 @@ namespace Carpet_API.Controllers
 
         // GET: api/CarpetTypes/5
         [HttpGet("{id}")]
+        [Authorize(Policy = "ApiKeyPolicy")]
         public async Task<ActionResult<CarpetType>> GetCarpetType(int id)
         {
             if (_context.Types == null)

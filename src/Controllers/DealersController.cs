@@ -24,6 +24,7 @@ namespace Carpet_API.Controllers
 
         // GET: api/Dealers
         [HttpGet]
+        [Authorize(Policy = "ApiKeyPolicy")]
         public async Task<ActionResult<IEnumerable<Dealers>>> GetDealers()
         {
             if (_context.Dealers == null)
@@ -35,6 +36,7 @@ namespace Carpet_API.Controllers
 
         // GET: api/Dealers/5
         [HttpGet("{id}")]
+        [Authorize(Policy = "ApiKeyPolicy")]
         public async Task<ActionResult<Dealers>> GetDealers(int id)
         {
             if (_context.Dealers == null)

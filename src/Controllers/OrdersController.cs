@@ -79,6 +79,7 @@ namespace Carpet_API.Controllers
         }
 
 
+        [Microsoft.AspNetCore.Authorization.Authorize(Policy = "ApiKeyPolicy")]
         [HttpGet("{date}/c:{custId}")]
         public async Task<ActionResult<IEnumerable<Order>>> GetOrders(DateTime date, int custId)
         {

@@ -23,6 +23,7 @@ namespace Carpet_API.Controllers
 
         
         [HttpGet("{id}")]
+        [Authorize(Policy = "ApiKeyPolicy")]
         public async Task<ActionResult<ParadosiImport>> GetParadosiTemp(int id)
         {
           if (_context.ParadosiTemps == null)

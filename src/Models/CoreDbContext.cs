@@ -930,7 +930,7 @@ namespace Carpet_API.Models
 
                 entity.Property(e => e.DriverNotes)
                     .IsUnicode(false)
-                    .HasDefaultValueSql("((0))");
+                    .HasDefaultValueSql("(' ')");
 
                 entity.Property(e => e.Prokatavoli)
                     .HasColumnType("numeric(12, 2)")

@@ -13,14 +13,20 @@ public class LookupTests : ApiTest
 
     private record NamedRow(int Id, string Name);
 
-    [Fact]
-    public async Task KeyedActionWithoutTheRightKeyIs401()
+    [Theory]
+    [InlineData("api/CarpetTypes")]
+    [InlineData("api/CarpetTypes/1")]
+    [InlineData("api/Dealers")]
+    [InlineData("api/Dealers/1")]
+    [InlineData("api/Orders/2026-01-01/c:1")]
+    [InlineData("api/ParadosiImport/1")]
+    public async Task KeyedActionWithoutTheRightKeyIs401(string url)
     {
         using var anonymous = Factory.CreateClient();
-        Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync("api/CarpetTypes")).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync(url)).StatusCode);
 
         anonymous.DefaultRequestHeaders.Add("X-API-Key", "wrong");
-        Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync("api/CarpetTypes")).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync(url)).StatusCode);
     }
 
     [Theory]
