@@ -35,11 +35,11 @@ namespace Carpet_API.Controllers
 
             // Ordering and filtering are both translated to SQL, so the order of OrderBy and Where
             // does not change the result; rows come back sorted by RouteOrder ascending.
-            var users = await _context.Ajenda
+            var visits = await _context.Ajenda
                 .OrderBy(a => a.RouteOrder)
                 .Where(a => a.AjAccomplishedID == 0) // pending orders only
                 .ToListAsync();
-            return users;
+            return visits;
         }
 
         // **************************//
@@ -57,7 +57,7 @@ namespace Carpet_API.Controllers
 
             // Include can sit before or after Where, because EF Core applies all includes to the
             // final query; Customer and Region are loaded with each visit.
-            var users = await _context.Ajenda
+            var visits = await _context.Ajenda
                 .OrderBy(a => a.RouteOrder)
                 .Include(a => a.Customer)
                 .Where(a => a.Date == date && a.AjAccomplishedID == 0) // pending orders only
@@ -66,12 +66,12 @@ namespace Carpet_API.Controllers
 
             // ToListAsync returns an empty list rather than null, so no matches yield 200 with an
             // empty array, not 404.
-            if (users == null)
+            if (visits == null)
             {
                 return NotFound();
             }
 
-            return users;
+            return visits;
         }
 
         //  Includes region
@@ -89,19 +89,19 @@ namespace Carpet_API.Controllers
                 return NotFound();
             }
 
-            var users = await _context.Ajenda
+            var visits = await _context.Ajenda
                 .OrderBy(a => a.RouteOrder)
                .Include(a => a.Customer)
                 .Where(a => a.Date == date && a.Vehicle == vehicle && a.AjAccomplishedID == 0)
                 .Include(b => b.Region)
                 .ToListAsync();
 
-            if (users == null)
+            if (visits == null)
             {
                 return NotFound();
             }
 
-            return users;
+            return visits;
         }
 
         // **************************//
@@ -117,19 +117,19 @@ namespace Carpet_API.Controllers
                 return NotFound();
             }
 
-            var users = await _context.Ajenda
+            var visits = await _context.Ajenda
                 .OrderBy(a => a.RouteOrder)
                 .Include(a => a.Customer)
                 .Where(a => a.Date == date && a.Vehicle == vehicle && a.Status == status && a.AjAccomplishedID == 0)
                 .Include(b => b.Region)
                 .ToListAsync();
 
-            if (users == null)
+            if (visits == null)
             {
                 return NotFound();
             }
 
-            return users;
+            return visits;
         }
         /// <summary>
         /// Returns false both when the set is null and when no row has the id.

@@ -42,20 +42,20 @@ namespace Carpet_API.Controllers
                 return NotFound();
             }
 
-            var tasks = await _context.Orders
+            var orders = await _context.Orders
                 .Include(a => a.Customer)
                 .Where(a => a.OrdDdate == date).ToListAsync();
 
-            if (tasks == null)
+            if (orders == null)
             {
                 return NotFound();
             }
-            return tasks;
+            return orders;
         }
 
         [Microsoft.AspNetCore.Authorization.Authorize(Policy = "ApiKeyPolicy")]
         [HttpGet("{date}/v:{vehicleId}")]
-        public async Task<ActionResult<IEnumerable<Order>>> GetOrdersbyVechicle(DateTime date, int vehicleId)
+        public async Task<ActionResult<IEnumerable<Order>>> GetOrdersByVehicle(DateTime date, int vehicleId)
         {
             if (_context.Orders == null)
             {
@@ -67,15 +67,15 @@ namespace Carpet_API.Controllers
                 .Where(a => a.Date == date && a.Vehicle == vehicleId && a.Status == 2)
                 .Select(a => a.AjPelates).ToListAsync();
 
-            var task = await _context.Orders
+            var orders = await _context.Orders
                 .Include(a => a.Customer)
                 .Where(b => custids.Contains(b.CustID) && b.OrdStatus==2).ToListAsync();
             
-            if (task == null)
+            if (orders == null)
             {
                 return NotFound();
             }
-            return task;
+            return orders;
         }
 
 
@@ -87,16 +87,16 @@ namespace Carpet_API.Controllers
             {
                 return NotFound();
             }
-            var task = await _context.Orders
+            var orders = await _context.Orders
                 .Include(a => a.Customer)
                 .Where(a => a.OrdDdate == date && a.CustID==custId)
                 .ToListAsync();
 
-            if (task == null)
+            if (orders == null)
             {
                 return NotFound();
             }
-            return task;
+            return orders;
         }
         #endregion
 
