@@ -40,14 +40,14 @@ namespace Carpet_API.Controllers
                     FasonNumber = x.FasonNumber,
                     PhaseID = x.PhaseID,
                     PhaseDate = x.PhaseDate,
-                    PhaseTime = ApothikiController.Trunc(x.PhaseTime, 5),
+                    PhaseTime = Trunc(x.PhaseTime, 5),
                     RafiNumber = x.RafiNumber,
-                    RafiLetter = ApothikiController.Trunc(x.RafiLetter, 1),
-                    PhotoURL1 = ApothikiController.Trunc(x.PhotoURL1, 300),
-                    PhotoURL2 = ApothikiController.Trunc(x.PhotoURL2, 300),
-                    PhotoURL3 = ApothikiController.Trunc(x.PhotoURL3, 300),
-                    PhotoURL4 = ApothikiController.Trunc(x.PhotoURL4, 300),
-                    PhotoURL5 = ApothikiController.Trunc(x.PhotoURL5, 300),
+                    RafiLetter = Trunc(x.RafiLetter, 1),
+                    PhotoURL1 = Trunc(x.PhotoURL1, 300),
+                    PhotoURL2 = Trunc(x.PhotoURL2, 300),
+                    PhotoURL3 = Trunc(x.PhotoURL3, 300),
+                    PhotoURL4 = Trunc(x.PhotoURL4, 300),
+                    PhotoURL5 = Trunc(x.PhotoURL5, 300),
                 };
 
                 entities.Add(e);

@@ -113,7 +113,7 @@ namespace Carpet_API.Controllers
                 vehicleSeiraLoipa = _context.Vehicle.Where(v => v.Id == ordersTemp[0].VehicleID).Select(v => v.SeiraLoipaID).FirstOrDefault();
                 // Header lines go in front of the order lines. Customer 7, type 3, SeiraLoipaID 12
                 // and name Van1 give 7, 3, 12, Van1, then Wool;1.00;1;, each on its own line.
-                parameters = parameters =  ordersTemp[0].CustomerID + Environment.NewLine +  autoPickupInvTypeId + Environment.NewLine + 
+                parameters = ordersTemp[0].CustomerID + Environment.NewLine +  autoPickupInvTypeId + Environment.NewLine + 
                     vehicleSeiraLoipa + Environment.NewLine + servicesName + Environment.NewLine + parameters;
 
                 Services_Jobs pickupServicesinvoice = new()
