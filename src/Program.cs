@@ -6,7 +6,8 @@ using Microsoft.EntityFrameworkCore;
 var builder = WebApplication.CreateBuilder(args);
 
 builder.Services.AddControllers();
-builder.Services.AddDbContext<CoreDbContext>(options => options.UseSqlServer(new DataLayer().BuildConnectionString()));
+var connectionString = new DataLayer().BuildConnectionString();
+builder.Services.AddDbContext<CoreDbContext>(options => options.UseSqlServer(connectionString));
 
 builder.Services.AddAuthentication("ApiKey")
     .AddScheme<ApiKeyAuthenticationOptions, ApiKeyAuthenticationHandler>("ApiKey",
